@@ -25,7 +25,7 @@ namespace VoiceCoach
 		private static long ConvertBinFile2GPX(MiroLix.IO.BinaryEditor binary, long offset, string output_path, int trak) {
 			VoiceCoachCommDef.G06SeriesRecordInfoMetadata meta;
 			System.Collections.Generic.List<VoiceCoachCommDef.G06SeriesRecordInfo> records;
-  			DateTime utc_now = DateTime.Now;
+  			DateTime utc_now = DateTime.UtcNow;
   			if (!System.IO.Directory.Exists(output_path) ||
  				!ReadRecordMetadata(binary, offset, out meta, out records)) {
   				return 0;

@@ -507,6 +507,11 @@ namespace VoiceCoach
         public static string Path4Temp = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal)
                              + System.IO.Path.DirectorySeparatorChar + "VoiceCoach_WorkSpace" + System.IO.Path.DirectorySeparatorChar + "Temp" + System.IO.Path.DirectorySeparatorChar;
         /// <summary>
+        /// ファームウェア・ボイスデータの更新ファイルを置くフォルダ (Temp\G06MA\)。
+        /// Holds string.Empty until the static constructor finishes the folder steps.
+        /// </summary>
+        public static string Path4Fw = string.Empty;
+        /// <summary>
         /// Holds string.Empty until the static constructor reaches the Common folder step.
         /// </summary>
         public static string Path4Data = string.Empty;
@@ -528,7 +533,7 @@ namespace VoiceCoach
                 // and Temp folders exist after this call. The later Workspace check then finds it
                 // present. The "\\" is a literal backslash rather than DirectorySeparatorChar.
                 // This matches the Windows Forms target of this tool.
-                string path4fw = Path4Temp + "G06MA\\"; //ファームは更新データは一時フォルダにＤＬする。
+                string path4fw = Path4Fw = Path4Temp + "G06MA\\"; //ファームは更新データは一時フォルダにＤＬする。
                 // CreateDirectory also succeeds on an existing folder. The Exists checks here only
                 // skip work and do not change the outcome.
                 if (!System.IO.Directory.Exists(path4fw))

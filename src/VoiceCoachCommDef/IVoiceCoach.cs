@@ -264,13 +264,12 @@ namespace VoiceCoachCommDef
     }
 
     /// <summary>
-    /// Overlaid per-series payload. There is only one member for now, but any later series would
-    /// share offset 0 with it.
+    /// Per-series payload. There is only one member for now, at offset 0. It is sequential, not an
+    /// explicit overlay: Mono hands an explicit-layout struct passed by ref (WriteDevSetting) to
+    /// native code as its managed memory, without marshalling its strings and arrays.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
     public struct ExtraDevInfo
     {
-        [FieldOffset(0)]
         public DevInfoG06Series g06Series;
     }
 

@@ -5,6 +5,104 @@ using System.Text;
 namespace VoiceCoachCommDef
 {
     // G06
+    // 設定情報 基本機能・ボイス・メトロノーム設定
+    public struct DevInfoG06SeriesSettingParametersGroup0
+    {
+        /// <summary>
+        /// Same layout rules as Group1: 2 reserved bytes, then three 4-byte ASCII hex fields,
+        /// 14 bytes in all.
+        /// </summary>
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 2)]
+        byte[] reserve_offset0;
+
+        /// <summary>
+        /// Bits: 0 auto pause, 1 speed monitor, 2 pace alarm, 3 continuous metronome.
+        /// </summary>
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 4)]
+        byte[] function;
+
+        /// <summary>
+        /// Lap announcement: 0 off, 1 every 0.5 (km or mi), 2 every 1.
+        /// </summary>
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 4)]
+        byte[] feedback;
+
+        /// <summary>
+        /// Metronome frequency per minute.
+        /// </summary>
+        [MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 4)]
+        byte[] metronome;
+
+        // 16進文字列を数値に（解釈できない場合は 0）
+        static int HexValue(byte[] field)
+        {
+            int pParam1 = 0;
+            try
+            {
+                pParam1 = int.Parse(Encoding.ASCII.GetString(field), System.Globalization.NumberStyles.HexNumber);
+            }
+            catch
+            {
+            }
+            return pParam1;
+        }
+
+        // 数値を４文字の16進文字列に（４文字を越える場合は元のまま）
+        static byte[] HexField(int value, byte[] field)
+        {
+            string str = string.Format("{0,0:X4}", value);
+            if (str.Length > 4)
+            {
+                //文字数が４文字を越えている場合は処理を終える。
+                return field;
+            }
+            return Encoding.ASCII.GetBytes(str);
+        }
+
+        void SetFunction(int mask, bool value)
+        {
+            function = HexField(value ? (HexValue(function) | mask) : (HexValue(function) & ~mask), function);
+        }
+
+        public bool AutoPause
+        {
+            get { return (HexValue(function) & 0x0001) != 0; }
+            set { SetFunction(0x0001, value); }
+        }
+        public bool SpeedMonitor
+        {
+            get { return (HexValue(function) & 0x0002) != 0; }
+            set { SetFunction(0x0002, value); }
+        }
+        public bool Alarm
+        {
+            get { return (HexValue(function) & 0x0004) != 0; }
+            set { SetFunction(0x0004, value); }
+        }
+        public bool MetroIdx
+        {
+            get { return (HexValue(function) & 0x0008) != 0; }
+            set { SetFunction(0x0008, value); }
+        }
+
+        public int Feedback
+        {
+            get { return HexValue(feedback); }
+            set { feedback = HexField(value, feedback); }
+        }
+
+        /// <summary>
+        /// Decimal text over a hex-stored value, like Group1.Weight: "180" is stored as "00B4".
+        /// </summary>
+        public string Metronome
+        {
+            get { return HexValue(metronome).ToString(); }
+            // int.Parse throws on null or non-numeric text before anything is written.
+            set { metronome = HexField(int.Parse(value), metronome); }
+        }
+    }
+
+    // G06
     // 4. 設定情報 A 機能設定
     public struct DevInfoG06SeriesSettingParametersGroup1
     {

@@ -11,7 +11,7 @@ namespace MiroLix.Diagnostics
         {
             // string.Format throws FormatException when format refers to an argument index beyond
             // param.
-            string.Format(format, param);
+            MessageBox.Show(string.Format(format, param));
         }
     }
 }

@@ -1,0 +1,136 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace VoiceCoach.Tests
+{
+    public class MainFormTests
+    {
+        static string Text(mainForm form, string name)
+        {
+            return Ui.Find<Control>(form, name).Text;
+        }
+
+        [Fact]
+        public void Start_OpensTheMainWindowInJapanese()
+        {
+            using (new Device(false))
+            using (var form = Ui.ShowMain())
+            {
+                Assert.Equal("mainForm", form.Name);
+                Assert.Equal("ixlenor「GPSボイスコーチ」サポートツール", form.Text);
+                Assert.Equal("ログデータ保存", Text(form, "btnUploadLog"));
+                Assert.Equal("デバイス情報", Text(form, "grpDeviceInfo"));
+            }
+        }
+
+        [Fact]
+        public void Search_FindsTheDeviceAndShowsItsInfo()
+        {
+            using (new Device())
+            using (var form = Ui.ShowMain())
+            {
+                Assert.Equal("ボイスコーチに接続しました。(COM3)", Text(form, "lblStatus"));
+                Assert.NotNull(Ui.Find<PictureBox>(form, "picStatus").Image);
+                Assert.Equal("connected", Ui.Find<PictureBox>(form, "picStatus").Tag);
+                Assert.Equal("SN00012345", Text(form, "lblDeviceSerialNumberValue"));
+                Assert.Equal("BL1.02", Text(form, "lblDeviceBootLoaderVersionValue"));
+                Assert.Equal("FW1.2.03", Text(form, "lblDeviceFwVersionValue"));
+                Assert.Equal("20240131", Text(form, "lblDeviceVoiceDataValue"));
+            }
+        }
+
+        [Fact]
+        public void Search_WithoutDevice_AsksToConnectAndDeviceJobsDoNothing()
+        {
+            using (new Device(false))
+            using (var form = Ui.ShowMain())
+            {
+                Assert.Equal("デバイスの接続を確認してください。", Text(form, "lblStatus"));
+                Assert.Equal("disconnected", Ui.Find<PictureBox>(form, "picStatus").Tag);
+                Assert.Equal("", Text(form, "lblDeviceSerialNumberValue"));
+                foreach (string button in new[] { "btnUploadLog", "btnEraseData", "btnSetting", "btnFwUpdate" })
+                {
+                    Assert.Equal(new[] { "|デバイスの接続を確認してください。" }, Ui.Boxes(() => Ui.Find<Button>(form, button).PerformClick()));
+                }
+            }
+        }
+
+        [Fact]
+        public void UpdateInfo_ShowsTheVersionsOfTheFilesInTheFirmwareFolder()
+        {
+            string fw = VoiceCoachContent.Path4Fw + "Fw.bin";
+            string voice = VoiceCoachContent.Path4Fw + "Voice.bin";
+            try
+            {
+                File.WriteAllBytes(fw, Device.FwImage("FW2.0.00"));
+                using (new Device(false))
+                using (var form = Ui.ShowMain())
+                {
+                    Assert.Equal("FW2.0.00", Text(form, "lblNewFwVersionValue"));
+                    Assert.Equal("", Text(form, "lblNewVoiceDataValue"));
+                }
+            }
+            finally
+            {
+                File.Delete(fw);
+                File.Delete(voice);
+            }
+        }
+
+        [Fact]
+        public void Language_SwitchesEveryTextOfTheMainWindow()
+        {
+            using (new Device())
+            using (var form = Ui.ShowMain())
+            {
+                Ui.Click(form, "englishToolStripMenuItem");
+                Assert.Equal(Lang.Lang_EN, Program.Config.Lang);
+                Assert.Equal("PelleFen 「GPS Voice Coach」Support Tool", form.Text);
+                Assert.Equal("Save Log Data", Text(form, "btnUploadLog"));
+                Assert.Equal("S/N", Text(form, "lblDeviceSerialNumber"));
+                Assert.Equal("Connected to Voice Coach.(COM3)", Text(form, "lblStatus"));
+                Assert.Equal("Setting", Ui.Item(form.MainMenuStrip.Items, "langSettingToolStripMenuItem").Text);
+
+                Ui.Click(form, "日本語ToolStripMenuItem");
+                Assert.Equal(Lang.Lang_JP, Program.Config.Lang);
+                Assert.Equal("ログデータ保存", Text(form, "btnUploadLog"));
+            }
+        }
+
+        [Fact]
+        public void Version_ShowsTheAppNameInABox()
+        {
+            using (new Device(false))
+            using (var form = Ui.ShowMain())
+            {
+                Assert.Equal(new[] { "バージョン情報|ixlenor「GPSボイスコーチ」サポートツール バージョン 1.04" },
+                    Ui.Boxes(() => Ui.Click(form, "ツールバージョン情報ToolStripMenuItem")));
+            }
+        }
+
+        [Fact]
+        public void Exit_ClosesTheMainWindow()
+        {
+            using (new Device(false))
+            {
+                var form = Ui.ShowMain();
+                Ui.Click(form, "終了ToolStripMenuItem");
+                Assert.True(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void OpenLogDataFolder_HandsTheFolderToTheShell()
+        {
+            // Process.Start(folder) opens it on Windows; Mono here has no shell to open a folder
+            // with and says so with a Win32Exception (an empty path would give another exception).
+            using (new Device(false))
+            using (var form = Ui.ShowMain())
+            {
+                Assert.Throws<System.ComponentModel.Win32Exception>(() => Ui.Click(form, "ログデータフォルダを開くToolStripMenuItem"));
+            }
+        }
+    }
+}
