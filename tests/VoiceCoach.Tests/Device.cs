@@ -84,6 +84,13 @@ namespace VoiceCoach.Tests
             }
         }
 
+        public static int Points(string gpx)
+        {
+            var doc = new System.Xml.XmlDocument();
+            doc.Load(gpx);
+            return doc.GetElementsByTagName("trkpt").Count;
+        }
+
         public static string GpxName(int startUtc)
         {
             return new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(startUtc).ToString("yyyyMMddHHmmss") + ".gpx";

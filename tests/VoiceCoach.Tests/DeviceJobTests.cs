@@ -59,8 +59,8 @@ namespace VoiceCoach.Tests
                 try
                 {
                     Assert.Equal(new[] { "保存完了|ログデータアップロード完了しました。" }, Ui.Boxes(() => Ui.Find<Button>(form, "btnUploadLog").PerformClick()));
-                    Assert.Equal(3, Points(gpx[0]));
-                    Assert.Equal(2, Points(gpx[1]));
+                    Assert.Equal(3, Device.Points(gpx[0]));
+                    Assert.Equal(2, Device.Points(gpx[1]));
                     Assert.Equal(100, Ui.Find<ProgressBar>(form, "progressBar").Value);
                     Assert.Equal("ボイスコーチに接続しました。(COM3)", Ui.Find<Label>(form, "lblStatus").Text);
                 }
@@ -70,13 +70,6 @@ namespace VoiceCoach.Tests
                     File.Delete(gpx[1]);
                 }
             }
-        }
-
-        static int Points(string gpx)
-        {
-            var doc = new System.Xml.XmlDocument();
-            doc.Load(gpx);
-            return doc.GetElementsByTagName("trkpt").Count;
         }
 
         [Fact]

@@ -58,6 +58,30 @@ namespace VoiceCoach.Tests
         }
 
         [Fact]
+        public void DeviceChange_SearchesAgainOnRemovalAndArrival()
+        {
+            using (var device = new Device())
+            using (var form = Ui.ShowMain())
+            {
+                var wndProc = typeof(mainForm).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                System.Action<int> deviceChange = dbt =>
+                {
+                    object[] args = { Message.Create(form.Handle, 0x0219, (System.IntPtr)dbt, System.IntPtr.Zero) };
+                    wndProc.Invoke(form, args);
+                };
+
+                System.Environment.SetEnvironmentVariable("VOICECOACH_DEVICE", device.Dir + "-unplugged");
+                deviceChange(0x8004);
+                Assert.Equal("デバイスを切断しました。", Text(form, "lblStatus"));
+                Assert.Equal("disconnected", Ui.Find<PictureBox>(form, "picStatus").Tag);
+
+                System.Environment.SetEnvironmentVariable("VOICECOACH_DEVICE", device.Dir);
+                deviceChange(0x8000);
+                Assert.Equal("ボイスコーチに接続しました。(COM3)", Text(form, "lblStatus"));
+            }
+        }
+
+        [Fact]
         public void UpdateInfo_ShowsTheVersionsOfTheFilesInTheFirmwareFolder()
         {
             string fw = VoiceCoachContent.Path4Fw + "Fw.bin";
