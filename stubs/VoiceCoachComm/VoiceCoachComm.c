@@ -95,6 +95,12 @@ static int live(const Port *port)
     return port && port->magic == PORT_MAGIC && device_dir();
 }
 
+static long file_size(const char *path)
+{
+    struct stat st;
+    return stat(path, &st) == 0 ? (long)st.st_size : -1;
+}
+
 /* Copies src to dst, reporting 0 to 100; an absent src gives an empty dst when empty_ok. */
 static int copy_file(const char *src, const char *dst, int empty_ok)
 {
@@ -109,19 +115,18 @@ static int copy_file(const char *src, const char *dst, int empty_ok)
     }
     char buf[4096];
     size_t n;
+    long done = 0, size = in ? file_size(src) : 0;
     report(0);
-    while (in && (n = fread(buf, 1, sizeof buf, in)) > 0)
+    while (in && (n = fread(buf, 1, sizeof buf, in)) > 0) {
         fwrite(buf, 1, n, out);
+        done += n;
+        if (done < size)
+            report((int)(done * 100 / size));
+    }
     report(100);
     if (in)
         fclose(in);
     return fclose(out) == 0;
-}
-
-static long file_size(const char *path)
-{
-    struct stat st;
-    return stat(path, &st) == 0 ? (long)st.st_size : -1;
 }
 
 static void read_at(const char *path, long offset, void *buf, size_t len)

@@ -15,14 +15,24 @@ namespace VoiceCoach.Tests
         [Fact]
         public void Start_OpensTheMainWindowInJapanese()
         {
-            using (new Device(false))
-            using (var form = Ui.ShowMain())
+            string seen = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
             {
-                Assert.Equal("mainForm", form.Name);
-                Assert.Equal("ixlenor「GPSボイスコーチ」サポートツール", form.Text);
-                Assert.Equal("ログデータ保存", Text(form, "btnUploadLog"));
-                Assert.Equal("デバイス情報", Text(form, "grpDeviceInfo"));
+                foreach (mainForm form in Application.OpenForms.OfType<mainForm>().ToList())
+                {
+                    timer.Stop();
+                    seen = string.Join("|", form.Name, form.Text, Text(form, "btnUploadLog"), Text(form, "lblStatus"));
+                    form.Close();
+                }
+            };
+            using (new Device(false))
+            using (timer)
+            {
+                timer.Start();
+                typeof(Program).GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
             }
+            Assert.Equal("mainForm|ixlenor「GPSボイスコーチ」サポートツール|ログデータ保存|デバイスの接続を確認してください。", seen);
         }
 
         [Fact]
