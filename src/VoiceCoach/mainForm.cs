@@ -298,7 +298,14 @@ namespace VoiceCoach
         // ログデータフォルダを開く
         private void ログデータフォルダを開くToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(VoiceCoachContent.Path4Data);
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {   // Mono のシェル実行はフォルダを開けないので、デスクトップのオープナーに渡す
+                System.Diagnostics.Process.Start("xdg-open", "\"" + VoiceCoachContent.Path4Data + "\"");
+            }
+            else
+            {
+                System.Diagnostics.Process.Start(VoiceCoachContent.Path4Data);
+            }
         }
 
         // 日本語

@@ -156,14 +156,36 @@ namespace VoiceCoach.Tests
         }
 
         [Fact]
-        public void OpenLogDataFolder_HandsTheFolderToTheShell()
+        public void OpenLogDataFolder_RunsTheOpenerWithTheFolder()
         {
-            // Process.Start(folder) opens it on Windows; Mono here has no shell to open a folder
-            // with and says so with a Win32Exception (an empty path would give another exception).
-            using (new Device(false))
-            using (var form = Ui.ShowMain())
+            // the test's own xdg-open, first on PATH, writes the arguments it was given
+            string dir = Path.Combine(Path.GetTempPath(), "vc open " + System.Guid.NewGuid().ToString("N"));
+            string args = Path.Combine(dir, "args");
+            string path = System.Environment.GetEnvironmentVariable("PATH");
+            string data = VoiceCoachContent.Path4Data;
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\nprintf '%s\\n' \"$#\" \"$@\" > \"$0.tmp\" && mv \"$0.tmp\" '" + args + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x \"" + Path.Combine(dir, "xdg-open") + "\"").WaitForExit();
+            try
             {
-                Assert.Throws<System.ComponentModel.Win32Exception>(() => Ui.Click(form, "ログデータフォルダを開くToolStripMenuItem"));
+                System.Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+                VoiceCoachContent.Path4Data = dir;
+                using (new Device(false))
+                using (var form = Ui.ShowMain())
+                {
+                    Ui.Click(form, "ログデータフォルダを開くToolStripMenuItem");
+                    for (int i = 0; i < 100 && !File.Exists(args); i++)
+                    {
+                        System.Threading.Thread.Sleep(50);
+                    }
+                    Assert.Equal("1\n" + dir + "\n", File.ReadAllText(args));
+                }
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("PATH", path);
+                VoiceCoachContent.Path4Data = data;
+                Directory.Delete(dir, true);
             }
         }
     }
