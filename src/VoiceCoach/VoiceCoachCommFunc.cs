@@ -5,7 +5,7 @@ namespace VoiceCoach
 	static class VoiceCoachCommFunc
 	{
 		public static readonly DateTime UnixEpoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-		public static void ConvertBinFile2GPX(VoiceCoachCommDef.DevType devType, string input, string output_path) {
+		public static bool ConvertBinFile2GPX(VoiceCoachCommDef.DevType devType, string input, string output_path) {
 			try {
 				int trak = 0;
 		   		using (MiroLix.IO.BinaryEditor binary = new MiroLix.IO.BinaryEditor(input, System.IO.FileMode.Open, System.IO.FileAccess.Read)) {
@@ -19,7 +19,9 @@ namespace VoiceCoach
 		   		}		
 			} catch(System.Exception ex) {
 				MiroLix.Diagnostics.DebugMessageBox.Show(ex.Message);
+				return false;
 			}
+			return true;
 		}
 		
 		private static long ConvertBinFile2GPX(MiroLix.IO.BinaryEditor binary, long offset, string output_path, int trak) {

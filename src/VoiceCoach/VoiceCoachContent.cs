@@ -424,6 +424,10 @@ namespace VoiceCoach
             {"fw_update_failure", new Dictionary<Lang, string>{
                 {Lang.Lang_JP, "更新失敗"},
                 {Lang.Lang_EN, "Update Fail"}}},
+
+            {"setting_failure", new Dictionary<Lang, string>{
+                {Lang.Lang_JP, "設定失敗"},
+                {Lang.Lang_EN, "Setting Fail"}}},
             
             {"message_box_yes", new Dictionary<Lang, string>{
                 {Lang.Lang_JP, "はい"},

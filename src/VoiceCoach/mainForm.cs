@@ -234,7 +234,7 @@ namespace VoiceCoach
             }
             if (result)
             {   // 走行毎に GPX ファイルを作成
-                VoiceCoachCommFunc.ConvertBinFile2GPX(_mDevType, record, VoiceCoachContent.Path4Data);
+                result = VoiceCoachCommFunc.ConvertBinFile2GPX(_mDevType, record, VoiceCoachContent.Path4Data);
             }
             show_result(result, "save_log_finished", "save_log_success", "save_log_failure");
         }

@@ -11,10 +11,11 @@ namespace VoiceCoach
         private DevBaudrate _mBaudRate = DevBaudrate.DEVICE_BAUDRATE_G06MA;
         /// <summary>
         /// Holds the settings last read from the device. saveDeviceSetting overwrites only the
-        /// fields this form shows and sends the rest back as read. If no read succeeded, it keeps
-        /// whatever its constructor set.
+        /// fields this form shows and sends the rest back as read. If no read succeeded, nothing is
+        /// written (_mDevInfoRead).
         /// </summary>
         private VoiceCoachCommDef.ExtraDevInfo _mDevInfo = new VoiceCoachCommDef.ExtraDevInfo();
+        private bool _mDevInfoRead = false;
         /// <summary>
         /// comId must be set through ComPort before the form is shown, because OnShown opens the
         /// port with it.
@@ -77,9 +78,12 @@ namespace VoiceCoach
                 return;
             }
 
-            // The dialog closes whether or not the write reaches the device, because
-            // saveDeviceSetting reports nothing back.
-            saveDeviceSetting();
+            // 書き込めなかった場合はダイアログを閉じない
+            if (!saveDeviceSetting())
+            {
+                MessageBox.Show(VoiceCoachContent.TagTextContent("setting_failure"));
+                return;
+            }
             this.Close();
         }
 
@@ -160,11 +164,17 @@ namespace VoiceCoach
             // Stored only after every control is filled, so a later save starts from the full
             // structure the device returned.
             _mDevInfo.g06Series = devInfo;
+            _mDevInfoRead = true;
         }
 
-        // デバイス設定保存
-        private void saveDeviceSetting()
+        // デバイス設定保存（読み取れなかった設定は書き込まない）
+        private bool saveDeviceSetting()
         {
+            if (!_mDevInfoRead)
+            {
+                return false;
+            }
+
             // 基本設定
             //
             _mDevInfo.g06Series.setting01.Weight = txtWeight.Text;
@@ -206,16 +216,18 @@ namespace VoiceCoach
             // The handle follows the same rule as in UpdateDeviceSetting: it is closed whenever
             // the connect set it, even if the connect failed.
             IntPtr iptr = IntPtr.Zero;
+            bool result = false;
 
             if (VoiceCoachCommDef.Message.API_SUCCESS == VoiceCoachCommWrap.ComportWrapConnect(mParam.comId, this._mBaudRate, false, ref iptr))
             {   // 接続したら、ユーザ設定を保存する
-                VoiceCoachCommWrap.WriteDevSetting(0, iptr, _mDevType, ref _mDevInfo);
+                result = VoiceCoachCommWrap.WriteDevSetting(0, iptr, _mDevType, ref _mDevInfo);
             }
 
             if (iptr != IntPtr.Zero)
             {
                 VoiceCoachCommWrap.ComportWrapDisconnect(iptr);
             }
+            return result;
         }
 
         /// <summary>

@@ -37,7 +37,18 @@ namespace VoiceCoach.Tests
         {
             string log = Log(w => Device.WriteRun(w, 1700000000, 3), w => Device.WriteRun(w, 1700003600, 2));
 
-            VoiceCoachCommFunc.ConvertBinFile2GPX(VoiceCoachCommDef.DevType.DEVICE_TYPE_G06MA, log, dir);
+            // a zone off UTC, so that local time cannot pass for the UTC metadata time
+            Environment.SetEnvironmentVariable("TZ", "Asia/Tokyo");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                VoiceCoachCommFunc.ConvertBinFile2GPX(VoiceCoachCommDef.DevType.DEVICE_TYPE_G06MA, log, dir);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", null);
+                TimeZoneInfo.ClearCachedData();
+            }
 
             Assert.Equal(2, Directory.GetFiles(dir, "*.gpx").Length);
             var gpx = new XmlDocument();

@@ -30,6 +30,11 @@ namespace VoiceCoach.Tests
                         Ui.Find<TextBox>(f, "txtWeight").Text = "72";
                         Ui.Find<CheckBox>(f, "chkSpeedMonitor").Checked = true;
                         Ui.Find<RadioButton>(f, "rdo1mi").Checked = true;
+                        // unplugged: the write fails, and the dialog says so and stays open
+                        Directory.Move(device.Dir, device.Dir + "-out");
+                        Ui.Find<Button>(f, "btnOK").PerformClick();
+                        seen.Append("|" + f.Visible);
+                        Directory.Move(device.Dir + "-out", device.Dir);
                         Ui.Find<Button>(f, "btnOK").PerformClick();
                     }
                     else
@@ -39,8 +44,44 @@ namespace VoiceCoach.Tests
                     }
                 });
 
-                Assert.Equal("60,180,True,False,True,True,6,15|Wrong parameters", seen.ToString());
+                Assert.Equal("60,180,True,False,True,True,6,15|Wrong parameters|設定失敗|True", seen.ToString());
                 Assert.Equal("000007000200B4" + "000081000000000048012C0177", File.ReadAllText(device.FilePath("settings.bin")));
+            }
+        }
+
+        [Fact]
+        public void Settings_NotReadFromTheDevice_AreNotWritten()
+        {
+            using (var device = new Device())
+            using (var form = Ui.ShowMain())
+            {
+                Directory.Move(device.Dir, device.Dir + "-out");
+                var seen = new StringBuilder();
+                Ui.Modal(() => Ui.Find<Button>(form, "btnSetting").PerformClick(), f =>
+                {
+                    if (f is settingForm)
+                    {   // the read failed; the device is back when OK is pressed
+                        Directory.Move(device.Dir + "-out", device.Dir);
+                        Ui.Find<TextBox>(f, "txtWeight").Text = "60";
+                        Ui.Find<TextBox>(f, "txtMetronome").Text = "180";
+                        try
+                        {
+                            Ui.Find<Button>(f, "btnOK").PerformClick();
+                        }
+                        finally
+                        {
+                            Ui.Find<Button>(f, "btnCancel").PerformClick();
+                        }
+                    }
+                    else
+                    {
+                        seen.Append("|" + Ui.BoxText(f));
+                        f.DialogResult = DialogResult.OK;
+                    }
+                });
+
+                Assert.Equal("|設定失敗", seen.ToString());
+                Assert.False(File.Exists(device.FilePath("settings.bin")));
             }
         }
 
