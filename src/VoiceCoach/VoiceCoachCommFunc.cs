@@ -42,16 +42,16 @@ namespace VoiceCoach
 		    root.AppendChild(metadata_node);
 		    System.Xml.XmlNode track = MiroLix.IO.GPX.GpxElement.TrackNode(gpx, string.Format("Track_{0}", trak));
 		    root.AppendChild(track);
-		    System.Xml.XmlNode track_point = gpx.GetFirstElementByTagName("trkseg");
+		    System.Xml.XmlNode track_segment = gpx.GetFirstElementByTagName("trkseg");
 		    foreach (var info in records) {
-		    	track_point.AppendChild(MiroLix.IO.GPX.GpxElement.TrkptNode(gpx, info.Latitude, info.Longtitude, info.Elev, info.UtcTime));
+		    	track_segment.AppendChild(MiroLix.IO.GPX.GpxElement.TrkptNode(gpx, info.Latitude, info.Longtitude, info.Elev, info.UtcTime));
 		    	// Only the first track point gets the extension node, so it is added right after
 		    	// that point is appended.
-		    	if (track_point.ChildNodes.Count == 1) {
-		    		track_point.ChildNodes[0].AppendChild(MiroLix.IO.GPX.GpxElement.TrkptExtensionNode(gpx));
+		    	if (track_segment.ChildNodes.Count == 1) {
+		    		track_segment.ChildNodes[0].AppendChild(MiroLix.IO.GPX.GpxElement.TrkptExtensionNode(gpx));
 		    	}
 		    }
-		    track.AppendChild(track_point);
+		    track.AppendChild(track_segment);
 		    root.AppendChild(track);
 		    gpx.Save(filename);
   			return meta.next_track_offset;
@@ -111,13 +111,13 @@ namespace VoiceCoach
 			return version;
 		}
 		
-		public static string GetFwDataVersion(string voice_data_file) {
+		public static string GetFwDataVersion(string fw_data_file) {
 			string version = string.Empty;
 	   		try {
-		   		using (MiroLix.IO.BinaryEditor voice = new MiroLix.IO.BinaryEditor(voice_data_file, System.IO.FileMode.Open, System.IO.FileAccess.Read)) {
+		   		using (MiroLix.IO.BinaryEditor fw = new MiroLix.IO.BinaryEditor(fw_data_file, System.IO.FileMode.Open, System.IO.FileAccess.Read)) {
 		   			// The firmware version is 8 ASCII bytes that start 16 bytes before the end of
 		   			// the image, e.g. bytes 984 to 991 of a 1000-byte file.
-		   			byte[] bin = voice.Read(voice.Length - 16,  8);
+		   			byte[] bin = fw.Read(fw.Length - 16,  8);
 		   			version = System.Text.Encoding.ASCII.GetString(bin);
 		   		}
 	   		} catch(Exception ex) {

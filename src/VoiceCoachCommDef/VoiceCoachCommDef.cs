@@ -640,8 +640,8 @@ namespace VoiceCoachCommDef
         int run_time;
         int run_startUtc;
         float run_calories;
-        uint reverse;
-        uint reverse1;
+        uint reserve;
+        uint reserve1;
 
         public uint next_track_offset;
 
@@ -700,7 +700,7 @@ namespace VoiceCoachCommDef
 
             // Both reserved words must be all ones, or the record is rejected before any checksum
             // is computed.
-            if (reverse != 0xffffffff || reverse1 != 0xffffffff)
+            if (reserve != 0xffffffff || reserve1 != 0xffffffff)
             {
                 return false;
             }
