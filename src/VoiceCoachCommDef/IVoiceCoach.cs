@@ -29,8 +29,7 @@ namespace VoiceCoachCommDef
         /// </summary>
         public const int BASE_DATA_SIZE = 128;
         /// <summary>
-        /// Read buffer of 2048 characters (1024 * 2). It must stay equal to the SizeConst on
-        /// AckInfo.readData.
+        /// Read buffer of 2048 characters (1024 * 2), the SizeConst of AckInfo.readData.
         /// </summary>
         public const int MTK_READ_DATA_SIZE = 1024 * 2;
         public const int MAX_SATELLITE_NUM = 24;
@@ -44,11 +43,7 @@ namespace VoiceCoachCommDef
         public AckStatus      ackStatus;  // 機器から受け取ったデータ
         unsafe IntPtr*        dwLogFp;    // ログファイルポインタ
 
-        /// <summary>
-        /// The literal 1024 * 2 has to match MTK_READ_DATA_SIZE; if the two drift apart the
-        /// marshalled size of AckInfo changes.
-        /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 1024 * 2)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = AckStructConstants.MTK_READ_DATA_SIZE)]
         public string readData;           // 受け取ったデータ格納場所
     }
 
@@ -204,10 +199,9 @@ namespace VoiceCoachCommDef
         uint fixStatus;
         uint numOfSatellite;
         /// <summary>
-        /// Fixed buffer of 24 entries, matching MAX_SATELLITE_NUM. The fixed keyword needs an
-        /// unsafe context.
+        /// The fixed keyword needs an unsafe context.
         /// </summary>
-        unsafe fixed char prnNumber[24];
+        unsafe fixed char prnNumber[AckStructConstants.MAX_SATELLITE_NUM];
         float pdop;
         float hdop;
         float vdop;
@@ -276,11 +270,11 @@ namespace VoiceCoachCommDef
     public struct DevInfoG06Series
     {
         public int uctZone;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 128)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = AckStructConstants.BASE_DATA_SIZE)]
         public string cNameVer;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 128)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = AckStructConstants.BASE_DATA_SIZE)]
         public string cVer;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 128)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = AckStructConstants.BASE_DATA_SIZE)]
         public string waveVer;
         public DevInfoG06SeriesSettingParametersGroup0 setting00;
         public DevInfoG06SeriesSettingParametersGroup1 setting01;

@@ -654,7 +654,7 @@ namespace VoiceCoachCommDef
             {
                 // run_startUtc counts seconds from the Unix epoch. "s" gives "yyyy-MM-ddTHH:mm:ss"
                 // and "Z" marks UTC, e.g. 0 gives "1970-01-01T00:00:00Z".
-                return (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(run_startUtc).ToString("s")) + "Z";
+                return (VoiceCoach.VoiceCoachCommFunc.UnixEpoch.AddSeconds(run_startUtc).ToString("s")) + "Z";
             }
         }
 
@@ -663,7 +663,7 @@ namespace VoiceCoachCommDef
             get
             {
                 // Compact form without separators, e.g. 0 gives "19700101000000".
-                return new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(run_startUtc).ToString("yyyyMMddHHmmss");
+                return VoiceCoach.VoiceCoachCommFunc.UnixEpoch.AddSeconds(run_startUtc).ToString("yyyyMMddHHmmss");
             }
         }
 
@@ -757,7 +757,7 @@ namespace VoiceCoachCommDef
             get
             {
                 // Same "…Z" format as the run start time.
-                return (new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(utc).ToString("s")) + "Z";
+                return (VoiceCoach.VoiceCoachCommFunc.UnixEpoch.AddSeconds(utc).ToString("s")) + "Z";
             }
         }
     }
