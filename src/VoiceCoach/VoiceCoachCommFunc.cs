@@ -35,7 +35,7 @@ namespace VoiceCoach
   			// The file is named after the run's start time, so two runs with the same start time
   			// overwrite one another.
   			string filename = output_path + @"\" + string.Format("{0}.gpx", meta.UtcTimeStr);
-		    MiroLix.IO.GPX.File gpx = new MiroLix.IO.GPX.File(filename, System.Text.Encoding.UTF8, "trackhost.example utc", Program.Version.ToString());
+		    MiroLix.IO.GPX.File gpx = new MiroLix.IO.GPX.File(filename, System.Text.Encoding.UTF8, "trackhost.example utc", Program.Version);
 		  	System.Xml.XmlNode root = gpx.GetFirstElementByTagName("gpx");
 		    // The metadata time is the time of conversion, not the run's start time.
 		    System.Xml.XmlNode metadata_node = MiroLix.IO.GPX.GpxElement.MetadataNode(gpx, utc_now.ToString("s") + "Z", meta.Distance, meta.Calories);

@@ -537,12 +537,12 @@ namespace VoiceCoach
                 // and Temp folders exist after this call. The later Workspace check then finds it
                 // present. The "\\" is a literal backslash rather than DirectorySeparatorChar.
                 // This matches the Windows Forms target of this tool.
-                string path4fw = Path4Fw = Path4Temp + "G06MA\\"; //ファームは更新データは一時フォルダにＤＬする。
+                Path4Fw = Path4Temp + "G06MA\\"; //ファームは更新データは一時フォルダにＤＬする。
                 // CreateDirectory also succeeds on an existing folder. The Exists checks here only
                 // skip work and do not change the outcome.
-                if (!System.IO.Directory.Exists(path4fw))
+                if (!System.IO.Directory.Exists(Path4Fw))
                 {
-                    System.IO.Directory.CreateDirectory(path4fw);
+                    System.IO.Directory.CreateDirectory(Path4Fw);
                 }
 
                 // 一時フォルダ作成
@@ -573,7 +573,7 @@ namespace VoiceCoach
                     System.IO.Directory.CreateDirectory(Path4Data);
                 }
                 //デフォルト情報ファイル
-                DldaFilePath = path4fw + "DlDa.bin";
+                DldaFilePath = Path4Fw + "DlDa.bin";
                 // The bundled DlDa resource is written only when the file does not exist yet. An
                 // existing file is never overwritten. A copy replaced in that folder persists
                 // across runs.
