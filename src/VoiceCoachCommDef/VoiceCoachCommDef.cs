@@ -229,11 +229,11 @@ namespace VoiceCoachCommDef
         /// </summary>
         public bool DistAccumulatedDist
         {
-            get { return Convert.ToBoolean((feedback_dist & 0x0001)); }
+            get { return Convert.ToBoolean((feedback_dist & FEEDBACK_ITEMS_MASK.distance)); }
             set
             {
                 if (value == true)
-                    feedback_dist = (feedback_dist | 0x0001);
+                    feedback_dist = (feedback_dist | FEEDBACK_ITEMS_MASK.distance);
                 else
                     feedback_dist = (feedback_dist & 0xFFFE);
             }
@@ -241,11 +241,11 @@ namespace VoiceCoachCommDef
         }
         public bool DistAccumulatedTime
         {
-            get { return Convert.ToBoolean(((feedback_dist & 0x0002) >> 1)); }
+            get { return Convert.ToBoolean(((feedback_dist & FEEDBACK_ITEMS_MASK.time) >> FEEDBACK_ITEMS_SHIFT.time)); }
             set
             {
                 if (value == true)
-                    feedback_dist = (feedback_dist | 0x0002);
+                    feedback_dist = (feedback_dist | FEEDBACK_ITEMS_MASK.time);
                 else
                     feedback_dist = (feedback_dist & 0xFFFD);
             }
@@ -253,11 +253,11 @@ namespace VoiceCoachCommDef
         }
         public bool DistLapTime
         {
-            get { return Convert.ToBoolean(((feedback_dist & 0x0080) >> 7)); }
+            get { return Convert.ToBoolean(((feedback_dist & FEEDBACK_ITEMS_MASK.lap_time) >> FEEDBACK_ITEMS_SHIFT.lap_time)); }
             set
             {
                 if (value == true)
-                    feedback_dist = (feedback_dist | 0x0080);
+                    feedback_dist = (feedback_dist | FEEDBACK_ITEMS_MASK.lap_time);
                 else
                     feedback_dist = (feedback_dist & 0xFF7F);
             }
@@ -266,11 +266,11 @@ namespace VoiceCoachCommDef
 
         public bool DistPace
         {
-            get { return Convert.ToBoolean(((feedback_dist & 0x0004) >> 2)); }
+            get { return Convert.ToBoolean(((feedback_dist & FEEDBACK_ITEMS_MASK.current_speed) >> FEEDBACK_ITEMS_SHIFT.current_speed)); }
             set
             {
                 if (value == true)
-                    feedback_dist = (feedback_dist | 0x0004);
+                    feedback_dist = (feedback_dist | FEEDBACK_ITEMS_MASK.current_speed);
                 else
                     feedback_dist = (feedback_dist & 0xFFFB);
             }
@@ -278,11 +278,11 @@ namespace VoiceCoachCommDef
         }
         public bool DistCalories
         {
-            get { return Convert.ToBoolean(((feedback_dist & 0x0010) >> 4)); }
+            get { return Convert.ToBoolean(((feedback_dist & FEEDBACK_ITEMS_MASK.calories) >> FEEDBACK_ITEMS_SHIFT.calories)); }
             set
             {
                 if (value == true)
-                    feedback_dist = (feedback_dist | 0x0010);
+                    feedback_dist = (feedback_dist | FEEDBACK_ITEMS_MASK.calories);
                 else
                     feedback_dist = (feedback_dist & 0xFFEF);
             }
@@ -290,11 +290,11 @@ namespace VoiceCoachCommDef
         }
         public bool DistAverPace
         {
-            get { return Convert.ToBoolean(((feedback_dist & 0x0008) >> 3)); }
+            get { return Convert.ToBoolean(((feedback_dist & FEEDBACK_ITEMS_MASK.average_speed) >> FEEDBACK_ITEMS_SHIFT.average_speed)); }
             set
             {
                 if (value == true)
-                    feedback_dist = (feedback_dist | 0x0008);
+                    feedback_dist = (feedback_dist | FEEDBACK_ITEMS_MASK.average_speed);
                 else
                     feedback_dist = (feedback_dist & 0xFFF7);
             }
@@ -305,11 +305,11 @@ namespace VoiceCoachCommDef
         {
             // Bits of feedback_poff: 0 distance, 1 time, 3 average pace, 4 calories, 8 monthly
             // distance, 9 min pace, 10 max pace.
-            get { return Convert.ToBoolean(((feedback_poff & 0x0001))); }
+            get { return Convert.ToBoolean(((feedback_poff & FEEDBACK_ITEMS_MASK.distance))); }
             set
             {
                 if (value == true)
-                    feedback_poff = (feedback_poff | 0x0001);
+                    feedback_poff = (feedback_poff | FEEDBACK_ITEMS_MASK.distance);
                 else
                     feedback_poff = (feedback_poff & 0xFFFE);
             }
@@ -317,11 +317,11 @@ namespace VoiceCoachCommDef
         }
         public bool PowerOffAccumulatedTime
         {
-            get { return Convert.ToBoolean(((feedback_poff & 0x0002) >> 1)); }
+            get { return Convert.ToBoolean(((feedback_poff & FEEDBACK_ITEMS_MASK.time) >> FEEDBACK_ITEMS_SHIFT.time)); }
             set
             {
                 if (value == true)
-                    feedback_poff = (feedback_poff | 0x0002);
+                    feedback_poff = (feedback_poff | FEEDBACK_ITEMS_MASK.time);
                 else
                     feedback_poff = (feedback_poff & 0xFFFD);
             }
@@ -329,11 +329,11 @@ namespace VoiceCoachCommDef
         }
         public bool PowerOffCalories
         {
-            get { return Convert.ToBoolean(((feedback_poff & 0x0010) >> 4)); }
+            get { return Convert.ToBoolean(((feedback_poff & FEEDBACK_ITEMS_MASK.calories) >> FEEDBACK_ITEMS_SHIFT.calories)); }
             set
             {
                 if (value == true)
-                    feedback_poff = (feedback_poff | 0x0010);
+                    feedback_poff = (feedback_poff | FEEDBACK_ITEMS_MASK.calories);
                 else
                     feedback_poff = (feedback_poff & 0xFFEF);
             }
@@ -341,11 +341,11 @@ namespace VoiceCoachCommDef
         }
         public bool PowerOffAverPace
         {
-            get { return Convert.ToBoolean(((feedback_poff & 0x0008) >> 3)); }
+            get { return Convert.ToBoolean(((feedback_poff & FEEDBACK_ITEMS_MASK.average_speed) >> FEEDBACK_ITEMS_SHIFT.average_speed)); }
             set
             {
                 if (value == true)
-                    feedback_poff = (feedback_poff | 0x0008);
+                    feedback_poff = (feedback_poff | FEEDBACK_ITEMS_MASK.average_speed);
                 else
                     feedback_poff = (feedback_poff & 0xFFF7);
             }
@@ -353,11 +353,11 @@ namespace VoiceCoachCommDef
         }
         public bool PowerOffMonthlyDist
         {
-            get { return Convert.ToBoolean(((feedback_poff & 0x100) >> 3)); }
+            get { return Convert.ToBoolean(((feedback_poff & FEEDBACK_ITEMS_MASK.monthly_distance) >> 3)); }
             set
             {
                 if (value == true)
-                    feedback_poff = (feedback_poff | 0x0100);
+                    feedback_poff = (feedback_poff | FEEDBACK_ITEMS_MASK.monthly_distance);
                 else
                     feedback_poff = (feedback_poff & 0xFEFF);
             }
@@ -365,11 +365,11 @@ namespace VoiceCoachCommDef
         }
         public bool PowerOffMaxPace
         {
-            get { return Convert.ToBoolean(((feedback_poff & 0x0400) >> 10)); }
+            get { return Convert.ToBoolean(((feedback_poff & FEEDBACK_ITEMS_MASK.max_speed) >> FEEDBACK_ITEMS_SHIFT.max_speed)); }
             set
             {
                 if (value == true)
-                    feedback_poff = (feedback_poff | 0x0400);
+                    feedback_poff = (feedback_poff | FEEDBACK_ITEMS_MASK.max_speed);
                 else
                     feedback_poff = (feedback_poff & 0xFBFF);
             }
@@ -377,11 +377,11 @@ namespace VoiceCoachCommDef
         }
         public bool PowerOffMinPace
         {
-            get { return Convert.ToBoolean(((feedback_poff & 0x0200) >> 9)); }
+            get { return Convert.ToBoolean(((feedback_poff & FEEDBACK_ITEMS_MASK.min_speed) >> FEEDBACK_ITEMS_SHIFT.min_speed)); }
             set
             {
                 if (value == true)
-                    feedback_poff = (feedback_poff | 0x0200);
+                    feedback_poff = (feedback_poff | FEEDBACK_ITEMS_MASK.min_speed);
                 else
                     feedback_poff = (feedback_poff & 0xFDFF);
             }
@@ -393,11 +393,11 @@ namespace VoiceCoachCommDef
         {
             // Bits of feedback_buttonT: the same as feedback_dist for bits 0 to 4, with no
             // lap-time bit.
-            get { return Convert.ToBoolean(((feedback_buttonT & 0x0001))); }
+            get { return Convert.ToBoolean(((feedback_buttonT & FEEDBACK_ITEMS_MASK.distance))); }
             set
             {
                 if (value == true)
-                    feedback_buttonT = (feedback_buttonT | 0x0001);
+                    feedback_buttonT = (feedback_buttonT | FEEDBACK_ITEMS_MASK.distance);
                 else
                     feedback_buttonT = (feedback_buttonT & 0xFFFE);
             }
@@ -405,22 +405,22 @@ namespace VoiceCoachCommDef
         }
         public bool ButtonAccumulatedTime
         {
-            get { return Convert.ToBoolean(((feedback_buttonT & 0x0002) >> 1)); }
+            get { return Convert.ToBoolean(((feedback_buttonT & FEEDBACK_ITEMS_MASK.time) >> FEEDBACK_ITEMS_SHIFT.time)); }
             set
             {
                 if (value == true)
-                    feedback_buttonT = (feedback_buttonT | 0x0002);
+                    feedback_buttonT = (feedback_buttonT | FEEDBACK_ITEMS_MASK.time);
                 else
                     feedback_buttonT = (feedback_buttonT & 0xFFFD);
             }
         }
         public bool ButtonPace
         {
-            get { return Convert.ToBoolean(((feedback_buttonT & 0x0004) >> 2)); }
+            get { return Convert.ToBoolean(((feedback_buttonT & FEEDBACK_ITEMS_MASK.current_speed) >> FEEDBACK_ITEMS_SHIFT.current_speed)); }
             set
             {
                 if (value == true)
-                    feedback_buttonT = (feedback_buttonT | 0x0004);
+                    feedback_buttonT = (feedback_buttonT | FEEDBACK_ITEMS_MASK.current_speed);
                 else
                     feedback_buttonT = (feedback_buttonT & 0xFFFB);
             }
@@ -428,11 +428,11 @@ namespace VoiceCoachCommDef
         }
         public bool ButtonCalories
         {
-            get { return Convert.ToBoolean(((feedback_buttonT & 0x0010) >> 4)); }
+            get { return Convert.ToBoolean(((feedback_buttonT & FEEDBACK_ITEMS_MASK.calories) >> FEEDBACK_ITEMS_SHIFT.calories)); }
             set
             {
                 if (value == true)
-                    feedback_buttonT = (feedback_buttonT | 0x0010);
+                    feedback_buttonT = (feedback_buttonT | FEEDBACK_ITEMS_MASK.calories);
                 else
                     feedback_buttonT = (feedback_buttonT & 0xFFEF);
             }
@@ -440,11 +440,11 @@ namespace VoiceCoachCommDef
         }
         public bool ButtonAverPace
         {
-            get { return Convert.ToBoolean(((feedback_buttonT & 0x0008) >> 3)); }
+            get { return Convert.ToBoolean(((feedback_buttonT & FEEDBACK_ITEMS_MASK.average_speed) >> FEEDBACK_ITEMS_SHIFT.average_speed)); }
             set
             {
                 if (value == true)
-                    feedback_buttonT = (feedback_buttonT | 0x0008);
+                    feedback_buttonT = (feedback_buttonT | FEEDBACK_ITEMS_MASK.average_speed);
                 else
                     feedback_buttonT = (feedback_buttonT & 0xFFF7);
             }
